@@ -1,0 +1,6 @@
+public enum PromotionType
+{
+    Discount,
+    FreeShipping,
+    Gift
+}

@@ -1,0 +1,7 @@
+// Stand-in for the CaptchaImage library.
+namespace CaptchaImage
+{
+    public class CaptchaImage
+    {
+    }
+}
